@@ -1,0 +1,10 @@
+namespace Fentaza.Social
+{
+    /// <summary>
+    /// Login result; AccessToken is only meaningful when IsSuccess is true.
+    /// </summary>
+    public interface ITTLoginResult : IActionResult
+    {
+        string AccessToken { get; }
+    }
+}
