@@ -1,0 +1,7 @@
+namespace Fentaza.Social
+{
+	public class UserDetail
+	{
+		public string Id { get; set; }
+	}
+}
