@@ -1,0 +1,20 @@
+// Stand-in for a network's servers and its dialogs (Facebook, Instagram and Twitter can't be reached here):
+// one user's data, held in memory.
+using System;
+using System.Collections.Generic;
+
+namespace Fentaza.Social
+{
+	public class SocialGraph
+	{
+		public string Profile;
+		public bool UserCancels;
+		public List<object> Feed = new List<object>(), Photos = new List<object>(), Invites = new List<object>();
+		public List<string> Friends = new List<string>(), Follows = new List<string>(), Followers = new List<string>();
+
+		public string LogIn()
+		{
+			return UserCancels ? null : Guid.NewGuid().ToString("N");
+		}
+	}
+}
