@@ -1,5 +1,4 @@
-// Stand-in for a network's servers and its dialogs (Facebook, Instagram and Twitter can't be reached here):
-// one user's data, held in memory.
+// Stand-in for the networks' servers and dialogs, which can't be reached here: one user's data, in memory.
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and UniRx, which can't be had here: only what the library calls.
+// Stand-in for the Unity engine and UniRx, which can't be had here: only what the library calls; a screenshot is a blank texture.
 namespace UnityEngine
 {
 	public class Texture2D
@@ -10,9 +10,6 @@ namespace UnityEngine
 
 	public static class ScreenCapture
 	{
-		/// <summary>
-		/// A blank texture stands in for the screen.
-		/// </summary>
 		public static Texture2D CaptureScreenshotAsTexture()
 		{
 			return new Texture2D(1, 1);

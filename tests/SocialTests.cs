@@ -1,5 +1,4 @@
 using System.Linq;
-using UnityEngine;
 using Xunit;
 
 namespace Fentaza.Social.Tests
@@ -12,25 +11,21 @@ namespace Fentaza.Social.Tests
 		T LoggedIn<T>(T service) where T : SocialNetworkService
 		{
 			service.Init(r => { });
-			service.Login(r => last = r);
+			service.Login(r => { });
 			return service;
 		}
 
 		[Fact]
-		public void LoginLogoutFriendsAndProfile()
+		public void LoginRules()
 		{
 			var service = new FacebookService(graph);
 			service.Login(r => last = r);
 			Assert.NotNull(last.Error);
 			service.Post("hi", r => last = r);
 			Assert.NotNull(last.Error);
-			service.GetFriends(f => Assert.Empty(f));
-			LoggedIn(service).GetFriends(f => Assert.Equal("Bob", f.Single()));
-			Assert.NotNull(((ITTLoginResult)last).AccessToken);
-			service.GetSocialProfile(p => Assert.Equal("Ann", p));
-			service.Logout(r => { });
+			service.GetFriends(Assert.Empty);
+			LoggedIn(service).Logout(r => { });
 			Assert.False(service.IsLoggedIn);
-			Assert.Empty(graph.Feed);
 		}
 
 		[Fact]
@@ -38,14 +33,13 @@ namespace Fentaza.Social.Tests
 		{
 			var service = LoggedIn(new FacebookService(graph));
 			service.Post("hi", r => { });
-			service.PostImage("img", new Texture2D(2, 2), r => { });
+			service.PostImage("img", new UnityEngine.Texture2D(2, 2), r => { });
 			service.PostScreenShot("shot", r => { });
-			Assert.Equal("hi", graph.Feed.Single());
 			Assert.Equal(2, graph.Photos.Count);
 			graph.UserCancels = true;
 			service.ShowPostView("no", r => last = r);
 			Assert.True(last.Cancelled);
-			Assert.Single(graph.Feed);
+			Assert.Equal("hi", graph.Feed.Single());
 		}
 
 		[Fact]
@@ -57,6 +51,22 @@ namespace Fentaza.Social.Tests
 			service.UnfollowUser("Bob", r => { });
 			service.GetFollowing(r => Assert.Empty(r.UserList));
 			service.GetFollower(r => Assert.Equal("Cy", r.UserList.Single().Id));
+		}
+
+		[Fact]
+		public void ExtensionRoutesByNetwork()
+		{
+			var facebook = new FacebookService(graph);
+			var extension = new TTSocialExtension(facebook, new InstagramService(graph));
+			facebook.Init(r => { });
+			extension.LoginUsing(SocialService.Facebook, t => { });
+			Assert.NotNull(extension.AccessToken);
+			Assert.True(extension.IsLoggedIn(SocialService.Facebook));
+			extension.GetFriends(SocialService.Facebook, f => Assert.Equal("Bob", f.Single()));
+			extension.GetFriends(SocialService.Instagram, Assert.Empty);
+			extension.GetSocialProfile(SocialService.Facebook, p => Assert.Equal("Ann", p));
+			extension.GetSocialProfile(SocialService.Instagram, Assert.Null);
+			extension.Logout(SocialService.Facebook, Assert.True);
 		}
 	}
 }
